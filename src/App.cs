@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using UiPath.CloudMigration.WebMigrator.Application.Services.Export;
 using UiPath.CloudMigration.WebMigrator.Application.Services.Import;
 using Microsoft.Extensions.Logging;
-using UiPath.CloudMigration.WebMigrator.Application.Helpers;
-using UiPath.CloudMigration.WebMigrator.Application.Services.OrchestratorAPI.Identity;
 using System;
 
 namespace UiPath.CloudMigration.WebMigrator.Application
@@ -32,8 +30,8 @@ namespace UiPath.CloudMigration.WebMigrator.Application
       // awaited here.
       await Parser.Default.ParseArguments<ExportOptions, ImportOptions>(args)
         .MapResult(
-          exportOptions => _exporter.ExportAsync(exportOptions),
-          importOptions => _importer.ImportAsync(importOptions),
+          (ExportOptions exportOptions) => _exporter.ExportAsync(exportOptions),
+          (ImportOptions importOptions) => _importer.ImportAsync(importOptions),
           err => HandleErrors(err)
         );
     }

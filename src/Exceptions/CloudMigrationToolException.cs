@@ -1,5 +1,5 @@
 using System;
-using UiPath.CloudMigration.WebMigrator.Application.Constants;
+using static UiPath.CloudMigration.WebMigrator.Application.Constants;
 
 namespace UiPath.CloudMigration.WebMigrator.Application.Exceptions;
 

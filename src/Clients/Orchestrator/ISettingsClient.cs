@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.9.0.0 (NJsonSchema v10.3.0.0 (Newtonsoft.Json v12.0.0.0))")]
     public interface ISettingsClient : IBaseClient
     {

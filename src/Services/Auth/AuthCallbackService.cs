@@ -8,6 +8,7 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using IdentityModel.Client;
 using UiPath.CloudMigration.WebMigrator.Application.Exceptions;
 using UiPath.CloudMigration.WebMigrator.Application.Properties;
 

@@ -97,4 +97,9 @@ public class LibrariesExporterService : BaseService<ILibrariesClient>, IFileExpo
 
         return downloadedLibraries;
     }
+
+    /// <summary>
+    /// Folder feeds hold processes only; libraries have none.
+    /// </summary>
+    public Task<IEnumerable<LibraryDto>> ExportFolderFeedsAsync(string directoryPath, Guid feedId, string folderName) => throw new NotSupportedException();
 }

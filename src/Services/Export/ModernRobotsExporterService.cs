@@ -73,6 +73,13 @@ public class ModernRobotsExporterService : IModernRobotsExporterService
         return _sessionsExporterService.GetWarnings().Concat(_usersExporterService.GetWarnings()).ToList();
     }
 
+    /// <summary>
+    /// Messages about robot users are kept with the users source.
+    /// </summary>
+    public void AddWarning(string message) => _usersExporterService.AddWarning(message);
+
+    public void AddError(string message) => _usersExporterService.AddError(message);
+
     public IList<string> GetErrors()
     {
         return _sessionsExporterService.GetErrors().Concat(_usersExporterService.GetErrors()).ToList();

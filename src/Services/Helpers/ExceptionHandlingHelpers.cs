@@ -6,7 +6,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Helpers;
 
 public static class ExceptionHandlingHelpers
 {
-    public static CloudMigrationToolException ProcessCloudMigrationToolInputExceptions(Exception exception)
+    public static CloudMigrationToolException ProcessCloudMigrationToolInputExceptions(this Exception exception)
     {
         return exception switch
         {

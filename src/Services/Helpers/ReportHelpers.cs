@@ -46,7 +46,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Helpers
         /// Prefixes each non-blank property as "[value] " before the message, e.g. ("Saved",
         /// "Assets", "", "F1") gives "[Assets] [F1] Saved"; blank entries are skipped.
         /// </summary>
-        public static string EnrichMessage(string message, params string[] properties)
+        public static string EnrichMessage(this string message, params string[] properties)
         {
             StringBuilder builder = new StringBuilder();
             foreach (var property in properties)

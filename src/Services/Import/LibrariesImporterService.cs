@@ -64,4 +64,9 @@ public class LibrariesImporterService : BaseService<ILibrariesClient>, IFileImpo
 
         return uploadedFileNames;
     }
+
+    /// <summary>
+    /// Folder feeds hold processes only; libraries have none.
+    /// </summary>
+    public Task<IEnumerable<string>> ImportFolderFeedsAsync(string directoryPath, Guid feedId, string folderName) => throw new NotSupportedException();
 }

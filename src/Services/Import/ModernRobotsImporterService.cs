@@ -140,13 +140,13 @@ public class ModernRobotsImporterService : BaseService<IUsersClient>, IModernRob
             }
         }
 
-        // threads: 1 runs creates one at a time, so conflict resolution for one email does not
+        // batchSize: 1 runs creates one at a time, so conflict resolution for one email does not
         // race with another create.
         createdUsers = await BulkExecuteWithResponseAsync(
             CreateModernRobotAsync,
             (user) => user.EmailAddress,
             machines,
-            threads: 1
+            batchSize: 1
         );
 
         // Attended settings are applied before unattended ones; both passes write the whole user,
@@ -156,7 +156,7 @@ public class ModernRobotsImporterService : BaseService<IUsersClient>, IModernRob
             UpdateAttendedPropertiesAsync,
             (user) => user.EmailAddress,
             attended,
-            threads: 1
+            batchSize: 1
         );
 
         var unattended = PayloadHelpers.PrepareUnattendedRobotsPayload(this, _logger, _mapper, tenantEntity, createdUsers);
@@ -164,7 +164,7 @@ public class ModernRobotsImporterService : BaseService<IUsersClient>, IModernRob
            UpdateUnattendedPropertiesAsync,
            (user) => user.EmailAddress,
            unattended,
-           threads: 1
+           batchSize: 1
         );
 
         return createdUsers;

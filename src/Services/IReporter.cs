@@ -1,0 +1,9 @@
+using UiPath.CloudMigration.WebMigrator.Application.Models;
+
+namespace UiPath.CloudMigration.WebMigrator.Application.Services
+{
+    public interface IReporter
+    {
+        SummaryReport GenerateReport();
+    }
+}

@@ -1,0 +1,7 @@
+namespace UiPath.CloudMigration.WebMigrator.Application.Services
+{
+    public interface IStatusService
+    {
+        Task OrchestratorHealthCheck();
+    }
+}

@@ -1,0 +1,7 @@
+namespace UiPath.CloudMigration.WebMigrator.Application.Telemetry
+{
+    public interface IContextPopulator
+    {
+        ContextInfo GetApplicationContext();
+    }
+}
