@@ -1,6 +1,10 @@
+using Microsoft.Extensions.DependencyInjection;
+using UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods;
+using UiPath.CloudMigration.WebMigrator.Application.Properties;
+using UiPath.CloudMigration.WebMigrator.Application.UI;
 using UiPath.CloudMigration.WebMigrator.Application.UI.Helpers;
 
-namespace UiPath.CloudMigration.WebMigrator.Application.Tests;
+namespace MigrationTool.Tests;
 
 public class UiHelpersTests
 {
@@ -15,5 +19,25 @@ public class UiHelpersTests
 
         Assert.Equal("http://host/", url.Text);
         Assert.Equal("", tenant.Text);
+    }
+
+    [Fact]
+    public void ExportInput_WithAnEmptyField_ReturnsTheValidationNotificationNamingThatField()
+    {
+        var services = new ServiceCollection();
+        var settings = services.Configure();
+        services.AddUi(settings);
+        var form = services.BuildServiceProvider().GetRequiredService<ExportInputForm>();
+        form.Show();
+        form.OrchestratorURL = "http://127.0.0.1:1/";
+        form.Username = "admin";
+        form.Password = "secret";
+
+        var result = form.ProcessExportInputs();
+
+        var notification = Assert.IsType<NotificationForm>(result);
+        Assert.Contains(Resources.ExportInputTenantNameValidation, notification.Message);
+        Assert.DoesNotContain(Resources.ExportInputUsernameValidation, notification.Message);
+        form.Close();
     }
 }

@@ -87,7 +87,6 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             // 
             // errorProvider1
             // 
-            this.errorProvider1.BlinkRate = 0;
             this.errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errorProvider1.ContainerControl = this;
             // 

@@ -49,7 +49,6 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             // 
             // errorProvider
             // 
-            this.ErrorProvider.BlinkRate = 0;
             this.ErrorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.ErrorProvider.ContainerControl = this;
             // 

@@ -300,7 +300,6 @@ private void InitializeComponent()
     // 
     // errorProvider1
     // 
-    errorProvider1.BlinkRate = 0;
     errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
     errorProvider1.ContainerControl = this;
     // 

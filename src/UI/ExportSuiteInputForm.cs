@@ -252,7 +252,6 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             // 
             // errorProvider1
             // 
-            errorProvider1.BlinkRate = 0;
             errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             errorProvider1.ContainerControl = this;
             // 

@@ -417,7 +417,6 @@ public class SuiteImportInputForm : Form
         // 
         // errorProvider1
         // 
-        errorProvider1.BlinkRate = 0;
         errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
         errorProvider1.ContainerControl = this;
         // 

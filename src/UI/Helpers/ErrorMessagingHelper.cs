@@ -9,7 +9,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI.Helpers
         {
             // Only direct children of the container are read, so an error set on a control nested
             // inside a panel or group box never reaches this message.
-            var errorMessages = errorProvider.ContainerControl.Controls.Cast<Control>()
+            var errorMessages = errorProvider.ContainerControl.Controls.Cast<Control>().ToList()
                 .Select(c => errorProvider.GetError(c))
                 .Where(s => !string.IsNullOrEmpty(s));
             // Each non-empty error becomes its own " - " bullet line; with no errors the result is
