@@ -83,9 +83,10 @@ public sealed class StandIn : IDisposable
 
     /// <summary>Runs the program with the given arguments in a new working directory, the way a user
     /// runs it; returns that directory and what the program printed.</summary>
-    public (string WorkingDirectory, string Output) RunProgram(params string[] args)
+    public (string WorkingDirectory, string Output) RunProgram(params string[] args) => RunProgramIn(NewDirectory(), args);
+
+    public (string WorkingDirectory, string Output) RunProgramIn(string workingDirectory, params string[] args)
     {
-        var workingDirectory = NewDirectory();
         var info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDirectory, "MigrationTool.exe") + "\" " + string.Join(" ", args.Select(a => "\"" + a + "\"")))
         {
             UseShellExecute = false,

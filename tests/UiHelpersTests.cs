@@ -11,33 +11,39 @@ public class UiHelpersTests
     [Fact]
     public void InitializeTextBoxes_FillsEachBoxFromTheValueAfterItsFlagAndBlanksATrailingFlag()
     {
-        var url = new TextBox { Text = "old" };
-        var tenant = new TextBox { Text = "old" };
-        var boxes = new Dictionary<string, TextBox> { ["-o"] = url, ["-t"] = tenant };
+        Gui.Run(() =>
+        {
+            var url = new TextBox { Text = "old" };
+            var tenant = new TextBox { Text = "old" };
+            var boxes = new Dictionary<string, TextBox> { ["-o"] = url, ["-t"] = tenant };
 
-        TextBoxProcessingHelper.InitializeTextBoxes(new[] { "Export", "-o", "http://host/", "-t" }, boxes);
+            TextBoxProcessingHelper.InitializeTextBoxes(new[] { "Export", "-o", "http://host/", "-t" }, boxes);
 
-        Assert.Equal("http://host/", url.Text);
-        Assert.Equal("", tenant.Text);
+            Assert.Equal("http://host/", url.Text);
+            Assert.Equal("", tenant.Text);
+        });
     }
 
     [Fact]
     public void ExportInput_WithAnEmptyField_ReturnsTheValidationNotificationNamingThatField()
     {
-        var services = new ServiceCollection();
-        var settings = services.Configure();
-        services.AddUi(settings);
-        var form = services.BuildServiceProvider().GetRequiredService<ExportInputForm>();
-        form.Show();
-        form.OrchestratorURL = "http://127.0.0.1:1/";
-        form.Username = "admin";
-        form.Password = "secret";
+        Gui.Run(() =>
+        {
+            var services = new ServiceCollection();
+            var settings = services.Configure();
+            services.AddUi(settings);
+            var form = services.BuildServiceProvider().GetRequiredService<ExportInputForm>();
+            form.Show();
+            form.OrchestratorURL = "http://127.0.0.1:1/";
+            form.Username = "admin";
+            form.Password = "secret";
 
-        var result = form.ProcessExportInputs();
+            var result = form.ProcessExportInputs();
 
-        var notification = Assert.IsType<NotificationForm>(result);
-        Assert.Contains(Resources.ExportInputTenantNameValidation, notification.Message);
-        Assert.DoesNotContain(Resources.ExportInputUsernameValidation, notification.Message);
-        form.Close();
+            var notification = Assert.IsType<NotificationForm>(result);
+            Assert.Contains(Resources.ExportInputTenantNameValidation, notification.Message);
+            Assert.DoesNotContain(Resources.ExportInputUsernameValidation, notification.Message);
+            form.Close();
+        });
     }
 }
