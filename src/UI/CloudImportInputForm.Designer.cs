@@ -199,6 +199,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ImportInputButtonsTableLayoutPanel.Location = new System.Drawing.Point(950, 540);
             this.ImportInputButtonsTableLayoutPanel.Margin = new System.Windows.Forms.Padding(2);
             this.ImportInputButtonsTableLayoutPanel.Name = "ImportInputButtonsTableLayoutPanel";
+            this.ImportInputButtonsTableLayoutPanel.CausesValidation = false;
             this.ImportInputButtonsTableLayoutPanel.RowCount = 1;
             this.ImportInputButtonsTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.ImportInputButtonsTableLayoutPanel.Size = new System.Drawing.Size(244, 46);
@@ -218,6 +219,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ImportBackButton.Text = "<P>";
             this.ImportBackButton.UseVisualStyleBackColor = false;
             this.ImportBackButton.Click += new System.EventHandler(this.ImportBackButton_Click);
+            this.ImportBackButton.CausesValidation = false;
             // 
             // ImportConnectButton
             // 
@@ -233,6 +235,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ImportConnectButton.Text = "<P>";
             this.ImportConnectButton.UseVisualStyleBackColor = false;
             this.ImportConnectButton.Click += new System.EventHandler(this.ImportConnectButton_Click);
+            this.ImportConnectButton.CausesValidation = false;
             // 
             // CloudImportInputForm
             // 

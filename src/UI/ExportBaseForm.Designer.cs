@@ -129,6 +129,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ExportInputButtonsTableLayoutPanel.Location = new System.Drawing.Point(950, 540);
             this.ExportInputButtonsTableLayoutPanel.Margin = new System.Windows.Forms.Padding(2);
             this.ExportInputButtonsTableLayoutPanel.Name = "ExportInputButtonsTableLayoutPanel";
+            this.ExportInputButtonsTableLayoutPanel.CausesValidation = false;
             this.ExportInputButtonsTableLayoutPanel.RowCount = 1;
             this.ExportInputButtonsTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.ExportInputButtonsTableLayoutPanel.Size = new System.Drawing.Size(248, 46);
@@ -148,6 +149,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ExportBackButton.Text = "<P>";
             this.ExportBackButton.UseVisualStyleBackColor = false;
             this.ExportBackButton.Click += new System.EventHandler(ExportBackButton_Click);
+            this.ExportBackButton.CausesValidation = false;
             // 
             // ExportConnectButton
             // 
@@ -163,6 +165,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ExportConnectButton.Text = "<P>";
             this.ExportConnectButton.UseVisualStyleBackColor = false;
             this.ExportConnectButton.Click += new System.EventHandler(ExportConnectButton_Click);
+            this.ExportConnectButton.CausesValidation = false;
             // 
             // ExportBaseForm
             // 

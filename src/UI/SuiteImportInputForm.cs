@@ -308,6 +308,7 @@ public class SuiteImportInputForm : Form
         ImportInputButtonsTableLayoutPanel.Location = new Point(950, 540);
         ImportInputButtonsTableLayoutPanel.Margin = new Padding(2);
         ImportInputButtonsTableLayoutPanel.Name = "ImportInputButtonsTableLayoutPanel";
+        ImportInputButtonsTableLayoutPanel.CausesValidation = false;
         ImportInputButtonsTableLayoutPanel.RowCount = 1;
         ImportInputButtonsTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
         ImportInputButtonsTableLayoutPanel.Size = new Size(244, 46);
@@ -327,6 +328,7 @@ public class SuiteImportInputForm : Form
         ImportBackButton.Text = "<P>";
         ImportBackButton.UseVisualStyleBackColor = false;
         ImportBackButton.Click += new EventHandler(ImportBackButton_Click);
+        ImportBackButton.CausesValidation = false;
         // 
         // ImportConnectButton
         // 
@@ -342,6 +344,7 @@ public class SuiteImportInputForm : Form
         ImportConnectButton.Text = "<P>";
         ImportConnectButton.UseVisualStyleBackColor = false;
         ImportConnectButton.Click += new EventHandler(ImportConnectButton_Click);
+        ImportConnectButton.CausesValidation = false;
         // 
         // ClientIDLabel
         // 
