@@ -176,7 +176,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
         {
             services.ConfigureServicesForCloudAndSuiteExport(
                 settings, exportOptions.OrchestratorUrl, exportOptions.TenantName,
-                exportOptions.ClientId);
+                exportOptions.ClientId, exportOptions.IdentityUrl);
 
             return Task.CompletedTask;
         }
