@@ -92,7 +92,7 @@ public class LibrariesExporterService : BaseService<ILibrariesClient>, IFileExpo
                 await file.Stream.CopyToAsync(fileStream);
             }
 
-            downloadedLibraries.Add(lib);
+            lock (downloadedLibraries) downloadedLibraries.Add(lib);
         }, lib => lib.Key, allPackages, 10);
 
         return downloadedLibraries;

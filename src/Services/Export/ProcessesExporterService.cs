@@ -82,7 +82,7 @@ public class ProcessesExporterService : BaseService<IProcessesClient>, IFileExpo
                 await response.Stream!.CopyToAsync(fileStream!);
                 // A package is added only after its stream is fully copied, so a failed download
                 // leaves it out of the result.
-                downloadedPackages.Add(process);
+                lock (downloadedPackages) downloadedPackages.Add(process);
             },
             process => process.Key,
             distinctResults,
@@ -149,7 +149,7 @@ public class ProcessesExporterService : BaseService<IProcessesClient>, IFileExpo
                 var fileName = MigrationDataHelpers.GetPackageFileNameFromEntity(process.Id, process.Version);
                 using var fileStream = File.Open(Path.Combine(filePath, fileName), FileMode.Create);
                 await response.Stream!.CopyToAsync(fileStream!);
-                downloadedPackages.Add(process);
+                lock (downloadedPackages) downloadedPackages.Add(process);
             },
             process => process.Key,
             distinctResults,

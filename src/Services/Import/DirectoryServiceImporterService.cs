@@ -68,9 +68,9 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Import
                 // The directory mapping may not carry the address, so the input e-mail is restored
                 // for the grouping below and for later lookups.
                 mappedRole.EmailAddress = user.EmailAddress;
-                // Lambdas passed to the bulk helper add to this list; if the helper runs them in
-                // parallel, the shared list would need guarding.
-                usersPayload.Add(mappedRole);
+                // The bulk helper runs these lambdas in parallel, so adding to the shared list is
+                // guarded.
+                lock (usersPayload) usersPayload.Add(mappedRole);
             }, user => user.EmailAddress, users);
 
 

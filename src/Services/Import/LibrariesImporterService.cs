@@ -54,7 +54,7 @@ public class LibrariesImporterService : BaseService<ILibrariesClient>, IFileImpo
                     {
                         // Keeps the name the server reports for the package, without extension,
                         // not the local file name.
-                        uploadedFileNames.Add(Path.GetFileNameWithoutExtension(res.Value.First().Key));
+                        lock (uploadedFileNames) uploadedFileNames.Add(Path.GetFileNameWithoutExtension(res.Value.First().Key));
                     }
                 }
             },

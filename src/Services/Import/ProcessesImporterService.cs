@@ -51,7 +51,7 @@ public class ProcessesImporterService : BaseService<IProcessesClient>, IFileImpo
                     {
                         // Records the package name the server reports, without extension; files
                         // with an empty response are not listed.
-                        uploadedFileNames.Add(Path.GetFileNameWithoutExtension(res.Value.First().Key));
+                        lock (uploadedFileNames) uploadedFileNames.Add(Path.GetFileNameWithoutExtension(res.Value.First().Key));
                     }
                 }
             },
@@ -88,7 +88,7 @@ public class ProcessesImporterService : BaseService<IProcessesClient>, IFileImpo
                     var res = await _baseClient.UploadPackageAsync(new FileParameter(stream, fileName), feedId);
                     if (res?.Value != null && res.Value.Count > 0)
                     {
-                        uploadedFileNames.Add(Path.GetFileNameWithoutExtension(res.Value.First().Key));
+                        lock (uploadedFileNames) uploadedFileNames.Add(Path.GetFileNameWithoutExtension(res.Value.First().Key));
                     }
                 }
             },
