@@ -1,7 +1,11 @@
 using System.Net;
 using System.Net.Sockets;
 using Microsoft.Extensions.DependencyInjection;
+using UiPath.CloudMigration.WebMigrator.Application;
+using UiPath.CloudMigration.WebMigrator.Application.Exceptions;
+using UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods;
 using UiPath.CloudMigration.WebMigrator.Application.Properties;
+using UiPath.CloudMigration.WebMigrator.Application.Services.Export;
 using UiPath.CloudMigration.WebMigrator.Application.UI;
 
 namespace MigrationTool.Tests;
@@ -39,17 +43,36 @@ public class ErrorPathTests
         Assert.Contains(Resources.OnPremOrchestratorCredentialsError, output);
     }
 
-    [Fact]
-    public void Export_ToAnUnreachableServer_EndsWithTheConnectionError()
+    private static string UnreachableUrl()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         var port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
+        return $"http://127.0.0.1:{port}/";
+    }
 
-        var (_, output) = _standIn.RunProgram("Export", "-o", $"http://127.0.0.1:{port}/", "-t", StandIn.TenantName, "-u", StandIn.User, "-p", StandIn.Password);
+    [Fact]
+    public void Export_ToAnUnreachableServer_EndsWithTheConnectionError()
+    {
+        var (_, output) = _standIn.RunProgram("Export", "-o", UnreachableUrl(), "-t", StandIn.TenantName, "-u", StandIn.User, "-p", StandIn.Password);
 
         Assert.Contains(Resources.OrchestratorHttpConnectionError, output);
+    }
+
+    [Fact]
+    public async Task Exporter_RunTwice_ThrowsTheConnectionErrorBothTimes()
+    {
+        var services = new ServiceCollection();
+        var options = new ExportOptions { OrchestratorUrl = UnreachableUrl(), TenantName = StandIn.TenantName, Username = StandIn.User, Password = StandIn.Password, AssetsDirectory = StandIn.NewDirectory() };
+        await services.ConfigureServicesForExport(services.Configure(), options);
+        var exporter = services.BuildServiceProvider().GetRequiredService<IExporter>();
+
+        for (var run = 0; run < 2; run++)
+        {
+            var error = await Assert.ThrowsAsync<CloudMigrationToolException>(() => exporter.ExportAsync(options));
+            Assert.Equal(Resources.OrchestratorHttpConnectionError, error.Message);
+        }
     }
 
     [Fact]

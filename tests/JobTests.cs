@@ -133,13 +133,13 @@ public class JobTests
         Assert.Contains($"38 {Resources.Report_TotalExported}", output);
     }
 
-    private string ExportCloudTenant(string tenant, params string[] extraArguments)
+    private string ExportCloudTenant(string tenant, string account, params string[] extraArguments)
     {
         var prefix = $"acme/{tenant}/orchestrator_/";
         var folderId = (long)_standIn.Post(prefix + "odata/Folders", new { DisplayName = "Sales", ProvisionType = "Automatic" })["Id"]!;
         _standIn.Post(prefix + "odata/Environments", new { Name = "Sales-Prod" }, folderId);
 
-        var (directory, _) = _standIn.RunProgram(new[] { "Export", "-o", _standIn.Url + "acme", "-t", tenant }.Concat(extraArguments).ToArray());
+        var (directory, _) = _standIn.RunProgram(new[] { "Export", "-o", _standIn.Url + account, "-t", tenant }.Concat(extraArguments).ToArray());
 
         return File.ReadAllText(Path.Combine(directory, "MigrationAssets", "data.json"));
     }
@@ -148,18 +148,20 @@ public class JobTests
     public void SuiteExport_SignsInThroughTheRefreshPathAndReadsTheTenant()
     {
         _ = _standIn.Token;
-        var data = JObject.Parse(ExportCloudTenant("SuiteSource", "-c", "stand-in-test-client"));
+        var data = JObject.Parse(ExportCloudTenant("SuiteSource", "acme", "-c", "stand-in-test-client"));
 
         var folder = Assert.Single(data["FolderEntities"]!);
         Assert.Equal("Sales", (string)folder["Folder"]!["DisplayName"]!);
         Assert.Equal("Sales-Prod", (string)Assert.Single(folder["Environments"]!)["Name"]!);
     }
 
-    [Fact]
-    public void CloudExport_SignsInWithTheToolsOwnClientAndReadsTheTenant()
+    [Theory]
+    [InlineData("CloudSource", "acme")]
+    [InlineData("CloudSourceSlash", "acme/")]
+    public void CloudExport_SignsInWithTheToolsOwnClientAndReadsTheTenant(string tenant, string account)
     {
         _ = _standIn.Token;
-        var data = JObject.Parse(ExportCloudTenant("CloudSource"));
+        var data = JObject.Parse(ExportCloudTenant(tenant, account));
 
         Assert.Equal("Sales", (string)Assert.Single(data["FolderEntities"]!)["Folder"]!["DisplayName"]!);
     }

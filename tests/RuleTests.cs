@@ -1,3 +1,4 @@
+using System.Net.Security;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.Extensions.Options;
@@ -224,5 +225,29 @@ public class ReportHelpersTests
         Assert.Contains("Calendar failed", detailed);
         Assert.Matches(@"ImportReport-\d{8}\.txt$", first.DetailedReportPath);
         Assert.Matches(@"ImportReport-\d{8}-\(1\)\.txt$", second.DetailedReportPath);
+    }
+
+    [Fact]
+    public void ImportReport_WithoutADirectory_IsWrittenInTheWorkingDirectory()
+    {
+        JobTests.InWorkingDirectory(false, () =>
+        {
+            ReportHelpers.GenerateImportReport(new TenantEntity(), new List<IUserFriendlyLogger>(), 0);
+
+            Assert.Single(Directory.GetFiles(Environment.CurrentDirectory, "ImportReport-*.txt"));
+        });
+    }
+}
+
+public class ClientHelpersTests
+{
+    [Fact]
+    public void Handler_AcceptsOnlyACertificateWithoutPolicyErrors()
+    {
+        var check = ClientHelpers.GetCertificateValidatingHandler().ServerCertificateCustomValidationCallback;
+
+        Assert.True(check(null, null, null, SslPolicyErrors.None));
+        Assert.False(check(null, null, null, SslPolicyErrors.RemoteCertificateChainErrors));
+        Assert.False(check(null, null, null, SslPolicyErrors.RemoteCertificateNameMismatch));
     }
 }

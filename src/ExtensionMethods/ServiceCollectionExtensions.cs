@@ -107,7 +107,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
             {
                 client.BaseAddress = tokenAddress;
             })
-            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidationIgnoringHandler());
+            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidatingHandler());
 
             AddClients(services, uri.ToString());
         }
@@ -167,7 +167,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
             {
                 client.BaseAddress = baseUri;
             })
-            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidationIgnoringHandler());
+            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidatingHandler());
 
             AddClients(services, baseUrl);
         }
@@ -193,6 +193,9 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
         {
             settings["Action"] = MigrationAction.Export.ToString();
             settings["Environment"] = MigrationEnvironment.Local.ToString();
+            // Without a trailing slash the relative paths below resolve from the host, not under
+            // the account segment.
+            baseUrl = baseUrl?.TrimEnd('/');
 
             try
             {
@@ -225,7 +228,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
             {
                 client.BaseAddress = tokenAddress;
             })
-            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidationIgnoringHandler());
+            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidatingHandler());
         }
 
         public static string GetBaseURLFromInput(string AccountURL)
@@ -331,7 +334,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
                 })
                 .ConfigurePrimaryHttpMessageHandler(() =>
                 {
-                    var handler = ClientHelpers.GetCertificateValidationIgnoringHandler();
+                    var handler = ClientHelpers.GetCertificateValidatingHandler();
                     handler.AllowAutoRedirect = false;
                     return handler;
                 });
@@ -352,7 +355,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.ExtensionMethods
                 client.BaseAddress = uri;
                 client.Timeout = System.Threading.Timeout.InfiniteTimeSpan;
             })
-            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidationIgnoringHandler())
+            .ConfigurePrimaryHttpMessageHandler(() => ClientHelpers.GetCertificateValidatingHandler())
             .AddPolicyHandler((services, request) =>
             {
                 const int RetryDelayInSeconds = 3;

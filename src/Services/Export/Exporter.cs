@@ -269,9 +269,8 @@ public class Exporter : IExporter, IReporter
         }
         finally
         {
-            // Added on every run; Add throws if the same shared telemetry context already holds a
-            // "success" key, for example when ExportAsync is called twice.
-            _contextInfo.TelemetryContext.Properties.Add("success", isSuccessful.ToString());
+            // Set on every run; a later run on the same instance overwrites the earlier value.
+            _contextInfo.TelemetryContext.Properties["success"] = isSuccessful.ToString();
 
             _telemetryProvider.TrackEvent("Export.Completed", _contextInfo.TelemetryContext);
 

@@ -2,15 +2,15 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Helpers;
 
 public static class ClientHelpers
 {
-    public static HttpClientHandler GetCertificateValidationIgnoringHandler()
+    public static HttpClientHandler GetCertificateValidatingHandler()
     {
         return new HttpClientHandler()
         {
             ClientCertificateOptions = System.Net.Http.ClientCertificateOption.Manual,
             ServerCertificateCustomValidationCallback = (httpRequestMessage, cert, certChain, policyErrors) =>
             {
-                // Ignore certificate validation errors.
-                return true;
+                // Accept only certificates that pass the system's validation.
+                return policyErrors == System.Net.Security.SslPolicyErrors.None;
             }
         };
     }

@@ -30,8 +30,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Helpers
         }
 
         /// <summary>
-        /// With no target directory given, the report file lands relative to the working directory,
-        /// since Path.Combine keeps the bare file name.
+        /// With no target directory given, the report file lands in the working directory.
         /// </summary>
         public static SummaryReport GenerateImportReport(TenantEntity entity, List<IUserFriendlyLogger> entityLogs, int expectedCount, string targetDirectory = default)
         {
@@ -216,6 +215,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Helpers
             }
 
             var nr = 0;
+            reportFileBasePath ??= Environment.CurrentDirectory;
             var reportFullFilePath = Path.Combine(reportFileBasePath, BuildReportFileName(nr));
 
             // The date is re-read for every candidate name, so a check spanning UTC midnight can
