@@ -46,4 +46,21 @@ public class UiHelpersTests
             form.Close();
         });
     }
+
+    [Fact]
+    public void SuiteExportInput_WithAnEmptyIdentityUrl_ReturnsTheValidationNotification()
+    {
+        Gui.Run(() =>
+        {
+            var form = JobTests.GuiProvider().GetRequiredService<ExportSuiteInputForm>();
+            form.Show();
+            form.AccountURL = "http://127.0.0.1:1/acme";
+            form.TenantName = "Prod";
+            form.ClientID = "migration-tool";
+
+            var notification = Assert.IsType<NotificationForm>(form.ProcessExportInputs());
+            Assert.Contains(Resources.ExportInputOrchestratorURLValidation, notification.Message);
+            form.Close();
+        });
+    }
 }

@@ -194,7 +194,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ImportInputButtonsTableLayoutPanel.ColumnCount = 2;
             this.ImportInputButtonsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.ImportInputButtonsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.ImportInputButtonsTableLayoutPanel.Controls.Add(this.ImportBackButton, 0, 0);
+            this.ImportInputButtonsTableLayoutPanel.Controls.Add(this.ImportBackButton, 1, 0);
             this.ImportInputButtonsTableLayoutPanel.Controls.Add(this.ImportConnectButton, 0, 0);
             this.ImportInputButtonsTableLayoutPanel.Location = new System.Drawing.Point(950, 540);
             this.ImportInputButtonsTableLayoutPanel.Margin = new System.Windows.Forms.Padding(2);

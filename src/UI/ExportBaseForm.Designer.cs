@@ -124,7 +124,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ExportInputButtonsTableLayoutPanel.ColumnCount = 2;
             this.ExportInputButtonsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.ExportInputButtonsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.ExportInputButtonsTableLayoutPanel.Controls.Add(this.ExportBackButton, 0, 0);
+            this.ExportInputButtonsTableLayoutPanel.Controls.Add(this.ExportBackButton, 1, 0);
             this.ExportInputButtonsTableLayoutPanel.Controls.Add(this.ExportConnectButton, 0, 0);
             this.ExportInputButtonsTableLayoutPanel.Location = new System.Drawing.Point(950, 540);
             this.ExportInputButtonsTableLayoutPanel.Margin = new System.Windows.Forms.Padding(2);

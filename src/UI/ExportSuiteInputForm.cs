@@ -119,6 +119,11 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             TextBoxProcessingHelper.ValidateTextbox(errorProvider1, AccountURLTextBox, e, Resources.ExportInputOrchestratorURLValidation);
         }
 
+        private void IdentityURLTextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBoxProcessingHelper.ValidateTextbox(errorProvider1, IdentityURLTextBox, e, Resources.ExportInputOrchestratorURLValidation);
+        }
+
         private void ClientIDTextBox_Validating(object sender, CancelEventArgs e)
         {
             TextBoxProcessingHelper.ValidateTextbox(errorProvider1, ClientIDTextBox, e, Resources.ImportInputClientIdValidation);
@@ -164,7 +169,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             IdentityURLTextBox.Name = "IdentityURLTextBox";
             IdentityURLTextBox.Size = new Size(538, 45);
             IdentityURLTextBox.TabIndex = 2;
-            IdentityURLTextBox.Validating += AccountURLTextBox_Validating;
+            IdentityURLTextBox.Validating += IdentityURLTextBox_Validating;
             // 
             // IdentityURLLabel
             // 

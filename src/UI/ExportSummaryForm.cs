@@ -117,7 +117,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             // UseShellExecute makes the shell open the report in the application registered for
             // its file type. On .NET 6 it defaults to false, which would try to run the report
             // file as a program.
-            var process = new Process()
+            using var process = new Process()
             {
                 StartInfo = new ProcessStartInfo
                 {
@@ -252,7 +252,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ExportSummaryButtonsTableLayoutPanel.ColumnCount = 2;
             this.ExportSummaryButtonsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.ExportSummaryButtonsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.ExportSummaryButtonsTableLayoutPanel.Controls.Add(this.OpenFileButton, 0, 0);
+            this.ExportSummaryButtonsTableLayoutPanel.Controls.Add(this.OpenFileButton, 1, 0);
             this.ExportSummaryButtonsTableLayoutPanel.Controls.Add(this.BackToLandingFormButton, 0, 0);
             this.ExportSummaryButtonsTableLayoutPanel.Location = new System.Drawing.Point(690, 379);
             this.ExportSummaryButtonsTableLayoutPanel.Margin = new System.Windows.Forms.Padding(2);

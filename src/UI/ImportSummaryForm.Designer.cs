@@ -123,7 +123,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             this.ImportSummaryButtonsTableLayoutPanel.ColumnCount = 2;
             this.ImportSummaryButtonsTableLayoutPanel.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle());
             this.ImportSummaryButtonsTableLayoutPanel.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle());
-            this.ImportSummaryButtonsTableLayoutPanel.Controls.Add(this.FinishImportButton, 0, 0);
+            this.ImportSummaryButtonsTableLayoutPanel.Controls.Add(this.FinishImportButton, 1, 0);
             this.ImportSummaryButtonsTableLayoutPanel.Controls.Add(this.ViewImportLogsButton, 0, 0);
             this.ImportSummaryButtonsTableLayoutPanel.Location = new global::System.Drawing.Point(710, 380);
             this.ImportSummaryButtonsTableLayoutPanel.Margin = new global::System.Windows.Forms.Padding(2, 2, 2, 2);

@@ -12,6 +12,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
     public partial class LandingPageForm : Form
     {
         private readonly IServiceProvider _services;
+        private bool _exportButtonsPaintHandled;
 
         // Constructor.
         public LandingPageForm(IServiceProvider services)
@@ -91,14 +92,17 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
 
         private void ExportButton_Paint(object sender, PaintEventArgs e, string toptext, string bottomtext)
         {
-            SizeF textSize = e.Graphics.MeasureString("Top text", new Font("Segoe UI Semibold", 12, FontStyle.Bold, GraphicsUnit.Point));
+            using var measureFont = new Font("Segoe UI Semibold", 12, FontStyle.Bold, GraphicsUnit.Point);
+            using var topFont = new Font("Segoe UI Semibold", 10, GraphicsUnit.Point);
+            using var bottomFont = new Font("Segoe UI", 10, GraphicsUnit.Point);
+            SizeF textSize = e.Graphics.MeasureString("Top text", measureFont);
 
             // The top text is drawn at a fixed offset of (5, 10) inside the button.
-            e.Graphics.DrawString(toptext, new Font("Segoe UI Semibold", 10, GraphicsUnit.Point), Brushes.Black, new Point(5, 10));
+            e.Graphics.DrawString(toptext, topFont, Brushes.Black, new Point(5, 10));
             // The bottom text is drawn 35 px above the button's bottom edge. At the designer
             // height of 70 px that is y = 35.
             int verticalPositionforbottomText = (sender as Button).ClientSize.Height - 35;
-            e.Graphics.DrawString(bottomtext, new Font("Segoe UI", 10, GraphicsUnit.Point), Brushes.Black, new Point(5, verticalPositionforbottomText));
+            e.Graphics.DrawString(bottomtext, bottomFont, Brushes.Black, new Point(5, verticalPositionforbottomText));
         }
 
         private void button_MouseEnter(object sender, EventArgs e)
@@ -185,6 +189,10 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             ImportCloudButton.Text = $"{Resources.LandingPageCloudLabelText}";
             ImportSuiteButton.Text = $"{Resources.LandingPageSuiteLabelText}";
             ImportFedrampButton.Text= $"{Resources.LandingPageFedrampLabelText}";
+
+            // The handlers read the resources on every paint, so they are added only once.
+            if (_exportButtonsPaintHandled) return;
+            _exportButtonsPaintHandled = true;
 
             ExportCloudButton.Paint += (sender, e) =>
                        ExportButton_Paint(sender, e,

@@ -303,7 +303,7 @@ public class SuiteImportInputForm : Form
         ImportInputButtonsTableLayoutPanel.ColumnCount = 2;
         ImportInputButtonsTableLayoutPanel.ColumnStyles.Add(new ColumnStyle());
         ImportInputButtonsTableLayoutPanel.ColumnStyles.Add(new ColumnStyle());
-        ImportInputButtonsTableLayoutPanel.Controls.Add(ImportBackButton, 0, 0);
+        ImportInputButtonsTableLayoutPanel.Controls.Add(ImportBackButton, 1, 0);
         ImportInputButtonsTableLayoutPanel.Controls.Add(ImportConnectButton, 0, 0);
         ImportInputButtonsTableLayoutPanel.Location = new Point(950, 540);
         ImportInputButtonsTableLayoutPanel.Margin = new Padding(2);
