@@ -394,36 +394,36 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTaskDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TaskDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTaskOperationErrorResponse> AssignTasksAsync(TasksAssignTasksParameters body = null, string expand = null, string filter = null, string select = null, string orderby = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTaskOperationErrorResponse> DeleteTasksAsync(TasksDeleteTasksParameters body = null, string expand = null, string filter = null, string select = null, string orderby = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfPermissionDto> GetTaskPermissionsAsync(string expand = null, string filter = null, string select = null, string orderby = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTaskDto> GetTasksAcrossFoldersAsync(Event? @event = null, string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTaskDto> GetTasksAcrossFoldersForAdminAsync(Event2? @event = null, string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfUserLoginInfoDto> GetTaskUsersByOrganizationunitidAsync(long organizationUnitId, string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
    
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTaskOperationErrorResponse> ReassignTasksAsync(TasksReassignTasksParameters body = null, string expand = null, string filter = null, string select = null, string orderby = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
@@ -435,27 +435,27 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
     public partial interface ITenantsClient : IBaseClient
     {
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTenantDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TenantDto> PostAsync(TenantDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TenantDto> GetByIdAsync(int key, string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task PatchByIdAsync(int key, TenantDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteByIdAsync(int key, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task SetActiveAsync(TenantSetActiveRequest body = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -464,56 +464,56 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
     {
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task CancelTestCaseExecutionAsync(long? testCaseExecutionId = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task CancelTestSetExecutionAsync(long? testSetExecutionId = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<long> CreateTestSetForReleaseVersionAsync(BuildTestSetRequestMessage body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<FileResponse> GetAssertionScreenshotAsync(long? testCaseAssertionId = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestPackageInfoDto> GetPackageInfoByTestCaseUniqueIdAsync(System.Guid? testCaseUniqueId = null, string packageIdentifier = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<System.Collections.Generic.ICollection<TestReleaseVersionDto>> GetReleasesForPackageVersionAsync(string packageIdentifier = null, string version = null, System.Collections.Generic.IEnumerable<string> mandatoryPermissions = null, System.Collections.Generic.IEnumerable<string> atLeastOnePermissions = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<FileResponse> GetTestCaseExecutionAttachmentAsync(long? testCaseExecutionAttachmentId = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<FileResponse> GetTestSetExecutionAttachmentAsync(long? testSetExecutionAttachmentId = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<System.Collections.Generic.ICollection<TestCaseExecutionDto>> ReexecuteTestCasesAsync(ReexecuteTestCasesOptionsDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<long> StartTestSetExecutionAsync(long? testSetId = null, System.Guid? testSetKey = null, TriggerType? triggerType = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<long> StartTestSetExecutionWithOptionsAsync(TestSetExecutionOptionsDto body = null, long? testSetId = null, System.Guid? testSetKey = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -529,14 +529,14 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTestCaseExecutionDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestCaseExecutionDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -545,37 +545,37 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
     {
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestDataQueueItemDto> AddItemAsync(TestDataQueueAddItemDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<int> BulkAddItemsAsync(TestDataQueueBulkAddItemsDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteAllItemsAsync(string queueName = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteItemsAsync(System.Collections.Generic.IEnumerable<long> body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestDataQueueItemDto> GetNextItemAsync(TestDataQueueGetNextItemDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task SetAllItemsConsumedAsync(TestDataQueueSetAllItemsConsumedDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task SetItemsConsumedAsync(TestDataQueueSetItemsConsumedDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -591,14 +591,14 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTestDataQueueItemODataDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestDataQueueItemODataDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -614,29 +614,29 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTestDataQueueDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestDataQueueDto> PostAsync(TestDataQueueDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestDataQueueDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestDataQueueDto> PutByIdAsync(long key, TestDataQueueDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteByIdAsync(long key, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -652,14 +652,14 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTestSetExecutionDto> GetAsync(System.Collections.Generic.IEnumerable<string> mandatoryPermissions = null, System.Collections.Generic.IEnumerable<string> atLeastOnePermissions = null, string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetExecutionDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -675,33 +675,33 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTestSetScheduleDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetScheduleDto> PostAsync(TestSetScheduleDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetScheduleDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetScheduleDto> PutByIdAsync(long key, TestSetScheduleDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteByIdAsync(long key, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfBoolean> SetEnabledAsync(TestSetSchedulesSetEnabledParameters body = null, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -717,29 +717,29 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfTestSetDto> GetAsync(System.Collections.Generic.IEnumerable<string> mandatoryPermissions = null, System.Collections.Generic.IEnumerable<string> atLeastOnePermissions = null, string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetDto> PostAsync(TestSetDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetDto> GetByIdAsync(long key, string expand = null, string select = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<TestSetDto> PutByIdAsync(long key, TestSetDto body = null, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="x_UIPATH_OrganizationUnitId">Related Folder ID.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteByIdAsync(long key, long? x_UIPATH_OrganizationUnitId = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -754,63 +754,63 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="skip">Excludes the specified number of items of the queried collection from the result.</param>
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfUserDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, bool? isOnlyRobot = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<UserDto> PostAsync(UserDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<UserDto> GetByIdAsync(long key, string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<UserDto> PutByIdAsync(long key, UserDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task PatchByIdAsync(long key, UserDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteByIdAsync(long key, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task ChangeUserCultureByIdAsync(long key, UsersChangeUserCultureParameters body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task SetActiveByIdAsync(long key, UsersSetActiveParameters body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task ToggleOrganizationUnitByIdAsync(long key, UsersToggleOrganizationUnitParameters body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task ToggleRoleByIdAsync(long key, UsersToggleRoleParameters body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task ChangeCultureAsync(UsersChangeCultureParameters body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<UserPermissionsCollection> GetCurrentPermissionsAsync(string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<UserDto> GetCurrentUserAsync(string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task ImportUsersAsync(UsersImportUsersParameters body = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
@@ -825,35 +825,35 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="skip">Excludes the specified number of items of the queried collection from the result.</param>
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfWebhookDto> GetAsync(string expand = null, string filter = null, string select = null, string orderby = null, int? top = null, int? skip = null, bool? count = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<WebhookDto> PostAsync(WebhookDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<WebhookDto> GetByIdAsync(long key, string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<WebhookDto> PutByIdAsync(long key, WebhookDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<WebhookDto> PatchByIdAsync(long key, WebhookDto body = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task DeleteByIdAsync(long key, System.Threading.CancellationToken cancellationToken = default);
 
         /// <param name="expand">Expands related entities inline. Receives a comma-separated list of navigation properties. Example: $expand=Robot,User/OrganizationUnit</param>
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<PingEventDto> PingByIdAsync(long key, string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
@@ -865,7 +865,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="orderby">Specifies the order in which items are returned. Example: $orderby=StartTime desc</param>
         /// <param name="count">Indicates whether the total count of items within a collection are returned in the result.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<ODataValueOfIEnumerableOfWebhookEventTypeDto> GetEventTypesAsync(string expand = null, string filter = null, string select = null, string orderby = null, bool? count = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
@@ -875,7 +875,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Clients.Orchestrator
         /// <param name="select">Limits the properties returned in the result. Example: $select=id,Type,Description</param>
         /// <param name="body">Body of the message described in the HTTP request.</param>
         /// <returns>OK</returns>
-        /// <exception cref="OdataException">Operation returned an invalid status code</exception>
+        /// <exception cref="ApiException">Operation returned an invalid status code</exception>
         System.Threading.Tasks.Task<CustomEventDto> TriggerCustomAsync(System.Collections.Generic.IDictionary<string, object> body = null, string expand = null, string select = null, System.Threading.CancellationToken cancellationToken = default);
     }
 
