@@ -278,8 +278,8 @@ public class Importer : IImporter, IReporter
                 // already be imported, and a trigger pointing at one that failed is left for the
                 // payload helper to handle.
                 var processSchedulesPayload = PayloadHelpers.PrepareProcessSchedulesPayload(_processSchedulesService, _logger, _mapper, folderEntity, _importedEntities.Calendars, importedFolder.Releases, importedFolder.Queues, importedFolder.Robots);
-                var processes = await _processSchedulesService.ImportAllAsync(processSchedulesPayload, newFolder);
-                importedFolder.ProcessSchedules = processes.ToList();
+                var processSchedules = await _processSchedulesService.ImportAllAsync(processSchedulesPayload, newFolder);
+                importedFolder.ProcessSchedules = processSchedules.ToList();
                 _logger.LogTrace("Imported {count} triggers", importedFolder.ProcessSchedules.Count);
 
                 // Assets may carry per-robot values, so they are built from this folder's imported
