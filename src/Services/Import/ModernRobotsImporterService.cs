@@ -38,10 +38,10 @@ public class ModernRobotsImporterService : BaseService<IUsersClient>, IModernRob
 
         // A null result is treated as empty so the steps below run over no users instead of
         // failing.
-        var machines = await _directoryService.ConvertUsersToDirectoryUsers(tenantEntity.Users);
-        if (machines == null || machines.Count == 0)
+        var directoryUsers = await _directoryService.ConvertUsersToDirectoryUsers(tenantEntity.Users);
+        if (directoryUsers == null || directoryUsers.Count == 0)
         {
-            machines ??= [];
+            directoryUsers ??= [];
             _logger.LogDebug("No users found");
         }
 
@@ -145,7 +145,7 @@ public class ModernRobotsImporterService : BaseService<IUsersClient>, IModernRob
         createdUsers = await BulkExecuteWithResponseAsync(
             CreateModernRobotAsync,
             (user) => user.EmailAddress,
-            machines,
+            directoryUsers,
             batchSize: 1
         );
 
