@@ -64,13 +64,13 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Import
                     return;
                 }
 
-                var mappedRole = _mapper.Map<UserDto>(directoryUser);
+                var mappedUser = _mapper.Map<UserDto>(directoryUser);
                 // The directory mapping may not carry the address, so the input e-mail is restored
                 // for the grouping below and for later lookups.
-                mappedRole.EmailAddress = user.EmailAddress;
+                mappedUser.EmailAddress = user.EmailAddress;
                 // The bulk helper runs these lambdas in parallel, so adding to the shared list is
                 // guarded.
-                lock (usersPayload) usersPayload.Add(mappedRole);
+                lock (usersPayload) usersPayload.Add(mappedUser);
             }, user => user.EmailAddress, users);
 
 
