@@ -324,7 +324,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services
                 throw new CloudMigrationToolException(Properties.Resources.API_AuthorizationError, Constants.MigrationToolErrorCode.APIUnauthorized);
             }
             // 2** values are unexpected
-            catch (ApiException e) when ((int)e.StatusCode is >= 200 and < 300)
+            catch (ApiException e) when (e.StatusCode is >= 200 and < 300)
             {
                 _logger.LogTrace("Unexpected Success {status}", e.StatusCode);
                 return;
