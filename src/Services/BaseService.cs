@@ -27,8 +27,8 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services
         /// The batch size bounds how many calls run at once, and the page size is the top value
         /// sent on each page request.
         /// </summary>
-        private const int DefaultBatchSize = 50;
-        private const int DefaultPageSize = 1000;
+        protected const int DefaultBatchSize = 50;
+        protected const int DefaultPageSize = 1000;
 
         public abstract string EntityFriendlyName { get; }
 

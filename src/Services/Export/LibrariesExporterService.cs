@@ -39,8 +39,8 @@ public class LibrariesExporterService : BaseService<ILibrariesClient>, IFileExpo
             (top, skip) => _baseClient.GetAsync(top: top, skip: skip, count: true),
                 odataValue => odataValue.Value,
                 item => item.Key,
-                1000,
-                50);
+                DefaultPageSize,
+                DefaultBatchSize);
 
         var versionedResults = allResults.ToList();
 

@@ -42,8 +42,8 @@ public class MachinesExporterService : BaseService<IMachinesClient>, IExporterSe
             (top, skip) => _baseClient.GetAsync(top: top, skip: skip, count: true),
                 odataValue => odataValue.Value,
                 item => item.Id,
-                1000,
-                50);
+                DefaultPageSize,
+                DefaultBatchSize);
 
         // The mapping is deferred, so the mapper runs each time the result is enumerated.
         return entities.Select(m => _mapper.Map<ExtendedMachineDto, MachineDto>(m));

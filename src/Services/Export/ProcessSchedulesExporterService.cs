@@ -32,8 +32,8 @@ public class ProcessSchedulesExporterService : BaseService<IProcessSchedulesClie
             (top, skip) => _baseClient.GetAsync(null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Id,
-            1000,
-            50);
+            DefaultPageSize,
+            DefaultBatchSize);
 
         return result;
     }

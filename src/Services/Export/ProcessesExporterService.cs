@@ -35,8 +35,8 @@ public class ProcessesExporterService : BaseService<IProcessesClient>, IFileExpo
             (top, skip) => _baseClient.GetAsync(null, null, null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Key,
-            1000,
-            50);
+            DefaultPageSize,
+            DefaultBatchSize);
 
         var versionedResults = packages.ToList();
 
@@ -110,8 +110,8 @@ public class ProcessesExporterService : BaseService<IProcessesClient>, IFileExpo
             (top, skip) => _baseClient.GetAsync(null, feedId, null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Key,
-            1000,
-            50);
+            DefaultPageSize,
+            DefaultBatchSize);
 
         var versionedResults = packages.ToList();
 

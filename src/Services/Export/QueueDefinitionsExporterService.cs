@@ -30,8 +30,8 @@ public class QueueDefinitionsExporterService : BaseService<IQueueDefinitionsClie
             (top, skip) => _baseClient.GetAsync(null, null, null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Id,
-            1000,
-            50);
+            DefaultPageSize,
+            DefaultBatchSize);
 
         // Each queue is fetched again by Id because the list call does not return the full record;
         // Name labels each item and 50 is passed as the helper's limit.
@@ -39,7 +39,7 @@ public class QueueDefinitionsExporterService : BaseService<IQueueDefinitionsClie
                        (q) => { return _baseClient.GetByIdAsync(q.Id!.Value); },
                        (q) => { return q.Name; },
                        result,
-                       50
+                       DefaultBatchSize
                );
     }
 }

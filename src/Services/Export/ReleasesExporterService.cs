@@ -31,7 +31,7 @@ public class ReleasesExporterService : BaseService<IReleasesClient>, IFolderExpo
             (top, skip) => _baseClient.GetAsync(null, null, null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Id,
-            1000,
-            50);
+            DefaultPageSize,
+            DefaultBatchSize);
     }
 }

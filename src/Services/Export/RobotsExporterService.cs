@@ -29,8 +29,8 @@ public class RobotsExporterService : BaseService<IRobotsClient>, IFolderExporter
             (top, skip) => _baseClient.GetAsync(null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Id,
-            1000,
-            50);
+            DefaultPageSize,
+            DefaultBatchSize);
 
         // Each robot is fetched again by Id to get the complete record; Name labels each item and
         // 50 is passed as the helper's limit.
@@ -38,7 +38,7 @@ public class RobotsExporterService : BaseService<IRobotsClient>, IFolderExporter
                         (robot) => { return _baseClient.GetByIdAsync(robot.Id!.Value); },
                         (robot) => { return robot.Name; },
                         result,
-                        50
+                        DefaultBatchSize
                 );
     }
 }

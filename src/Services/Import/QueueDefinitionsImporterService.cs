@@ -19,7 +19,7 @@ public class QueueDefinitionsImporterService : BaseService<IQueueDefinitionsClie
         _logger.BeginScope(EntityFriendlyName);
         _baseClient.SetFolder(folder);
 
-        var queues = await BulkExecuteWithResponseAsync((QueueDefinitionDto entity) => _baseClient.PostAsync(entity), e => e.Name, input, 50);
+        var queues = await BulkExecuteWithResponseAsync((QueueDefinitionDto entity) => _baseClient.PostAsync(entity), e => e.Name, input, DefaultBatchSize);
         return queues;
     }
 }

@@ -19,7 +19,7 @@ public class ReleasesImporterService : BaseService<IReleasesClient>, IFolderImpo
         _logger.BeginScope(EntityFriendlyName);
         _baseClient.SetFolder(folder);
 
-        var releases = await BulkExecuteWithResponseAsync((ReleaseDto entity) => _baseClient.PostAsync(entity), e => e.Name, input, 50);
+        var releases = await BulkExecuteWithResponseAsync((ReleaseDto entity) => _baseClient.PostAsync(entity), e => e.Name, input, DefaultBatchSize);
         return releases;
     }
 }

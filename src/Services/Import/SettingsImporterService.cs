@@ -71,7 +71,7 @@ public class SettingsImporterService : BaseService<ISettingsClient>, IImporterSe
 
         await BulkExecuteWithoutResponseAsync(
             (setting) => _baseClient.PutByIdAsync(setting.Name, setting),
-            (setting) => setting.Name, regularSettings, 50);
+            (setting) => setting.Name, regularSettings, DefaultBatchSize);
 
         var toUpdate = input.Where(s => IrreversibleSettings.Contains(s.Name)).Select(s => _mapper.Map<SettingsDto>(s));
         foreach (var setting in toUpdate)
@@ -99,7 +99,7 @@ public class SettingsImporterService : BaseService<ISettingsClient>, IImporterSe
 
         await BulkExecuteWithoutResponseAsync(settings => _baseClient.UpdateBulkAsync(settings),
             setting => string.Empty,
-            bulkUpdateParams, 50);
+            bulkUpdateParams, DefaultBatchSize);
 
         return Enumerable.Empty<SettingsDto>();
     }
