@@ -28,13 +28,11 @@ public class ProcessSchedulesExporterService : BaseService<IProcessSchedulesClie
         _baseClient.SetFolder(folder);
 
         // Triggers are keyed by Id and returned as paged, with no per-item fetch.
-        var result = await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfProcessScheduleDto, ProcessScheduleDto, long?>(
+        return await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfProcessScheduleDto, ProcessScheduleDto, long?>(
             (top, skip) => _baseClient.GetAsync(null, null, null, null, top, skip, true),
             group => group.Value,
             item => item.Id,
             DefaultPageSize,
             DefaultBatchSize);
-
-        return result;
     }
 }

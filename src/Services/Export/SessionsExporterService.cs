@@ -38,12 +38,10 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Export
 
             // The Robot expansion is needed because the filter reads Robot/ProvisionType; items
             // are keyed by Id while paging, which may be null here since the key type is long?.
-            var dtos = await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfSessionDto, SessionDto, long?>(
+            return await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfSessionDto, SessionDto, long?>(
                 (top, skip) => _baseClient.GetGlobalSessionsAsync("Robot", "Robot/ProvisionType eq 'Automatic'", null, null, top, skip),
                 group => group.Value,
                 item => item.Id);
-
-            return dtos;
         }
     }
 }

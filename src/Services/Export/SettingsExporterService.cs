@@ -37,12 +37,10 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Export
 
             // Settings use a string Id as their key while paging, unlike sessions and users, whose
             // keys are numeric.
-            var odataValue = await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfSettingsDto, SettingsDto, string>(
+            return await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfSettingsDto, SettingsDto, string>(
                 (top, skip) => _baseClient.GetAsync(top: top, skip: skip),
                 group => group.Value,
                 item => item.Id);
-
-            return odataValue;
         }
     }
 }

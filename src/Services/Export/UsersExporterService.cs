@@ -35,12 +35,10 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Export
         {
             _logger.BeginScope(EntityFriendlyName);
 
-            var odataValue = await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfUserDto, UserDto, long?>(
+            return await BulkGetWithPagingAsync<ODataValueOfIEnumerableOfUserDto, UserDto, long?>(
                 (top, skip) => _baseClient.GetAsync(filter: "(EmailAddress ne null) and (EmailAddress ne '')", top: top, skip: skip),
                 group => group.Value,
                 item => item.Id);
-
-            return odataValue;
         }
     }
 }
