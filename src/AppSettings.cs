@@ -1,5 +1,3 @@
-using system = System;
-
 namespace UiPath.CloudMigration.WebMigrator.Application
 {
   /// <summary>
