@@ -50,7 +50,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
 
             // This check runs after the export form is shown so the notice appears over it. It
             // only warns; the export still goes ahead.
-            if (MigrationDataHelpers.MigrationDataExists(".\\MigrationAssets\\", "data.json"))
+            if (MigrationDataHelpers.MigrationDataExists(Constants.MigrationData.FolderName, Constants.MigrationData.FileName))
             {
                 string txtMessage = Resources.OldMigrationDataExistsMessage;
                 NotificationForm.NotificationType type = NotificationForm.NotificationType.General;
@@ -66,7 +66,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             exportSuiteInputPage.Location = Location;
             exportSuiteInputPage.Show();
 
-            if (MigrationDataHelpers.MigrationDataExists(".\\MigrationAssets\\", "data.json"))
+            if (MigrationDataHelpers.MigrationDataExists(Constants.MigrationData.FolderName, Constants.MigrationData.FileName))
             {
                 string txtMessage = Resources.OldMigrationDataExistsMessage;
                 NotificationForm.NotificationType type = NotificationForm.NotificationType.General;
@@ -82,7 +82,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             exportCloudInputPage.Location = Location;
             exportCloudInputPage.Show();
 
-            if (MigrationDataHelpers.MigrationDataExists(".\\MigrationAssets\\", "data.json"))
+            if (MigrationDataHelpers.MigrationDataExists(Constants.MigrationData.FolderName, Constants.MigrationData.FileName))
             {
                 string txtMessage = Resources.OldMigrationDataExistsMessage;
                 NotificationForm.NotificationType type = NotificationForm.NotificationType.General;
@@ -132,7 +132,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
         private void ImportButtonsEventHandler(MigrationEnvironment migrationEnvironment)
         {
             // Check if migrationData file exists or not
-            if (!MigrationDataHelpers.MigrationDataExists(".\\MigrationAssets\\", "data.json"))
+            if (!MigrationDataHelpers.MigrationDataExists(Constants.MigrationData.FolderName, Constants.MigrationData.FileName))
             {
                 // Import needs data.json under MigrationAssets, relative to the working directory.
                 // Without it the error is shown, this screen stays visible and the method returns
