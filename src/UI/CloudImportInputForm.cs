@@ -168,7 +168,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             CloudConnectionInfoLinkLabel.LinkVisited = true;
             // Japanese UI culture opens the Japanese page; any other language opens the default
             // page.
-            ImportInputFormsHelper.ClickConnectionInfoLink(GlobalizationHelper.GlobalUICulture.TwoLetterISOLanguageName == "ja" ? "https://docs.vendor.example/automation-cloud/lang-ja/docs/using-the-migration-tool#running-the-tool" : "https://docs.vendor.example/automation-cloud/docs/using-the-migration-tool#running-the-tool");
+            ImportInputFormsHelper.ClickConnectionInfoLink(GlobalizationHelper.GlobalUICulture.TwoLetterISOLanguageName == "ja" ? Constants.URLs.CloudImportApiAccessInformationJapanese : Constants.URLs.CloudImportApiAccessInformation);
         }
     }
 }

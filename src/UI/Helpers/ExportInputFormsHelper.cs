@@ -11,8 +11,8 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI.Helpers
             // Only the neutral language is compared, so "ja" and "ja-JP" both open the Japanese
             // page; every other culture gets the default page.
             var link = GlobalizationHelper.GlobalUICulture.TwoLetterISOLanguageName == "ja"
-                ? "https://docs.vendor.example/automation-suite/lang-ja/docs/using-the-migration-tool"
-                : "https://docs.vendor.example/automation-suite/docs/using-the-migration-tool";
+                ? Constants.URLs.SuiteImportApiAccessInformationJapanese
+                : Constants.URLs.SuiteImportApiAccessInformation;
             // Opening goes through the import helper so that a missing browser or any other
             // failure is shown as a notification, not thrown.
             ImportInputFormsHelper.ClickConnectionInfoLink(link);
