@@ -27,7 +27,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI.Helpers
             if (ex is not CloudMigrationToolException)
                 // return a generic error
                 return new NotificationForm(
-                    $"{UiPath.CloudMigration.WebMigrator.Application.Properties.Resources.GenericErrorMessage} (#600)",
+                    $"{UiPath.CloudMigration.WebMigrator.Application.Properties.Resources.GenericErrorMessage} (#{Constants.MigrationToolErrorCode.Generic:d})",
                     NotificationForm.NotificationType.Error);
 
             var uiex = (CloudMigrationToolException)ex;
