@@ -90,13 +90,13 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             {
                 try
                 {
-                    // Passed as an empty string because the cloud export needs no URL in this
+                    // Passed as an empty string because the cloud export needs no client ID in this
                     // position.
-                    var activPiecesUrl = string.Empty;
+                    var clientId = string.Empty;
 
                     // Services must be configured before the provider is built, or the progress
                     // form resolves without the URL and tenant it depends on.
-                    this._services.ConfigureServicesForCloudAndSuiteExport(this._configuration, this.OrchestratorURL, this.TenantNameTextBox.Text, activPiecesUrl, null);
+                    this._services.ConfigureServicesForCloudAndSuiteExport(this._configuration, this.OrchestratorURL, this.TenantNameTextBox.Text, clientId, null);
                     // Each successful Connect builds a separate provider, so the progress form
                     // gets a fresh container rather than the one this form was created from.
                     var exportProcessingForm = this._services.BuildServiceProvider().GetRequiredService<ExportProcessingForm>();
