@@ -28,9 +28,9 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
         protected void ExportBackButton_Click(object sender, EventArgs e)
         {
             this.Hide();
-            LandingPageForm exportInputForm = this.ServiceProvider.GetRequiredService<LandingPageForm>();
-            exportInputForm.Location = this.Location;
-            exportInputForm.Show();
+            LandingPageForm landingPageForm = this.ServiceProvider.GetRequiredService<LandingPageForm>();
+            landingPageForm.Location = this.Location;
+            landingPageForm.Show();
         }
 
         private void ExportConnectButton_Click(object sender, EventArgs e)
@@ -47,8 +47,8 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
                 notificationForm.Message.Contains(Resources.GenericErrorMessage, StringComparison.OrdinalIgnoreCase))
             {
                 this.Hide();
-                LandingPageForm exportInputForm = this.ServiceProvider.GetRequiredService<LandingPageForm>();
-                exportInputForm.Show();
+                LandingPageForm landingPageForm = this.ServiceProvider.GetRequiredService<LandingPageForm>();
+                landingPageForm.Show();
             }
 
             // Every result is shown, including notifications, which appear over whichever form
