@@ -37,13 +37,13 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
         {
             // Derived forms return either the progress form, when inputs were accepted, or a
             // notification form describing what failed.
-            Form exportProcessingForm = this.ProcessExportInputs();
+            Form formToDisplay = this.ProcessExportInputs();
 
-            if (exportProcessingForm is ExportProcessingForm formProcessed)
+            if (formToDisplay is ExportProcessingForm)
             {
                 this.Hide();
             }
-            else if (exportProcessingForm is NotificationForm notificationForm &&
+            else if (formToDisplay is NotificationForm notificationForm &&
                 notificationForm.Message.Contains(Resources.GenericErrorMessage, StringComparison.OrdinalIgnoreCase))
             {
                 this.Hide();
@@ -53,7 +53,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
 
             // Every result is shown, including notifications, which appear over whichever form
             // stays visible.
-            exportProcessingForm.Show();
+            formToDisplay.Show();
         }
 
         /// <summary>
