@@ -106,7 +106,7 @@ public class ExportInputForm : ExportBaseForm
     /// </summary>
     public override Form ProcessExportInputs()
     {
-        Form errorMessageForm;
+        Form resultForm;
         // AutoValidate is Disable, so the Validating handlers run only on this explicit call, not
         // when focus leaves a box.
         if (ValidateChildren())
@@ -123,12 +123,12 @@ public class ExportInputForm : ExportBaseForm
                 
             form.SetExportInputs(OrchestratorURL, TenantName, Username, Password);
             form.SetExportEnvironment(MigrationEnvironment.Local);
-            errorMessageForm = form;
+            resultForm = form;
         }
         catch (Exception e)
         {
             _logger.LogError(e, "Failed to process inputs for export.");
-            errorMessageForm = ErrorMessagingHelper.BuildErrorMessageForm(e);
+            resultForm = ErrorMessagingHelper.BuildErrorMessageForm(e);
         }
     }
     else
@@ -142,7 +142,7 @@ public class ExportInputForm : ExportBaseForm
         return ErrorMessagingHelper.BuildTextBoxValidationErrorMessage(errorProvider1);
     }
 
-    return errorMessageForm;
+    return resultForm;
 }
 
 /// <summary>
