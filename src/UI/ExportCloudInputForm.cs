@@ -72,12 +72,12 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
         /// </summary>
         public void SetTextBoxContent(IList<string> inputs)
         {
-            var tenantInput = new Dictionary<string, TextBox>
+            var textboxes = new Dictionary<string, TextBox>
             {
                 {"-t", this.TenantNameTextBox }, {"-o", this.OrchestratorURLTextBox }
             };
 
-            TextBoxProcessingHelper.InitializeTextBoxes(inputs, tenantInput);
+            TextBoxProcessingHelper.InitializeTextBoxes(inputs, textboxes);
         }
 
         public override Form ProcessExportInputs()
