@@ -107,9 +107,9 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI
             {
                 // Only these three are reordered; IdentityURLTextBox is left out of the list even
                 // though it has its own validation handler.
-                var invalidControls = new[] { AccountURLTextBox, TenantNameTextBox, ClientIDTextBox };
+                var orderedTextBoxes = new[] { AccountURLTextBox, TenantNameTextBox, ClientIDTextBox };
                 _logger.LogError("Invalid inputs passed in for export.");
-                TextBoxProcessingHelper.ReorderTextboxes(errorProvider1.ContainerControl.Controls, invalidControls);
+                TextBoxProcessingHelper.ReorderTextboxes(errorProvider1.ContainerControl.Controls, orderedTextBoxes);
                 return ErrorMessagingHelper.BuildTextBoxValidationErrorMessage(errorProvider1);
             }
         }
