@@ -34,9 +34,9 @@ namespace UiPath.CloudMigration.WebMigrator.Application.UI.Helpers
         {
             for (var i = 0; i < inputs.Count; i++)
             {
-                var modelIndex = inputs[i];
-                if (dictionary.ContainsKey(modelIndex))
-                    UpdateTextBox(dictionary[modelIndex], i, inputs);
+                var flag = inputs[i];
+                if (dictionary.ContainsKey(flag))
+                    UpdateTextBox(dictionary[flag], i, inputs);
             }
         }
 
