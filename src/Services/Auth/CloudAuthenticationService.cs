@@ -103,7 +103,7 @@ namespace UiPath.CloudMigration.WebMigrator.Application.Services.Auth
             // Create loopback address to be used as redirect_uri 
             // [Note]: Port needs to match what is configured (requirement specific to BFF; configured on Identity Server)
             // [Note]: Loopback needs to be resolved as 127.0.0.1, in case it is workstation-domain-dependent in how it resolves
-            string redirectUri = $"http://{IPAddress.Loopback}:{8888}/auth/";
+            string redirectUri = $"http://{IPAddress.Loopback}:8888/auth/";
 
             // Create the PKCE challenge
             var pkce = AuthUtils.GeneratePKCE();
